@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class disablemovie : MonoBehaviour {
+	public GameObject video;
 
 	// Use this for initialization
 	void Start () {

@@ -4,6 +4,8 @@ using UnityEngine.Video;
 
 public partial class main_task : MonoBehaviour
 {
+    public GameObject video, text;
+    public VideoClip clip;
 
     public void Update()
     {
