@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class disablemovie : MonoBehaviour {
+public class disablemovie : MonoBehaviour {
 	public GameObject video;
 
 	// Use this for initialization

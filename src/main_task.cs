@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Video;
 
-public partial class main_task : MonoBehaviour
+public class main_task : MonoBehaviour
 {
     public GameObject video, text;
     public VideoClip clip;
